@@ -3,28 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Widget.Dorvelix.Sortselect {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.widget.dorvelix.sortselect']/interface[@name='SortSelectItemInterface']"
-	[global::Android.Runtime.Register ("com/widget/dorvelix/sortselect/SortSelectItemInterface", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {})]
-	public partial interface ISortSelectItemInterface : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.widget.dorvelix.sortselect']/interface[@name='SortSelectItemInterface']/method[@name='getItemForIndex' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getItemForIndex", "()Ljava/lang/String;", "GetGetItemForIndexHandler")]
-		string ItemForIndex {
-			// Java reads this through getItemForIndex, so every managed implementation answers
-			// that Java call as well.
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.widget.dorvelix.sortselect']/interface[@name='SortSelectItemInterface']/method[@name='getKey' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getKey", "()Ljava/lang/String;", "GetGetKeyHandler")]
-		string Key {
-			// Java reads this through getKey, separately from ItemForIndex, so the two values can
-			// differ for the same item.
-			get;
-		}
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements the interface but has no managed class of its own, so
 	/// every member call crosses back into Java.

@@ -1,0 +1,5 @@
+package com.widget.dorvelix.contact;
+
+public interface OnCountryCodeCallback {
+    void OnSelectCountryCallback(String countryName, String number);
+}

@@ -1,0 +1,5 @@
+package com.widget.dorvelix.sortselect;
+
+public interface OnSortSelectCallback {
+    void OnSortSelectCallback(String item);
+}

@@ -1,0 +1,7 @@
+package com.widget.dorvelix.sortselect;
+
+public interface SortSelectItemInterface {
+    String getItemForIndex();
+
+    String getKey();
+}
