@@ -31,10 +31,6 @@ public class ContactListView extends ListView {
         if (enabled) {
             if (mScroller == null) {
                 createScroller();
-                if (mScroller != null) {
-                    mScroller.setAdapter(getAdapter());
-                    mScroller.onSizeChanged(getWidth(), getHeight(), 0, 0);
-                }
             }
         } else if (mScroller != null) {
             mScroller.hide();
@@ -45,6 +41,8 @@ public class ContactListView extends ListView {
 
     public void createScroller() {
         mScroller = new IndexScroller(getContext(), this);
+        mScroller.setAdapter(getAdapter());
+        mScroller.onSizeChanged(getWidth(), getHeight(), 0, 0);
         mScroller.show();
     }
 

@@ -41,10 +41,6 @@ public class SortSelectListView extends ListView {
         if (enabled) {
             if (mScroller == null) {
                 createScroller();
-                if (mScroller != null) {
-                    mScroller.setAdapter(getAdapter());
-                    mScroller.onSizeChanged(getWidth(), getHeight(), 0, 0);
-                }
             }
         } else if (mScroller != null) {
             mScroller.hide();
@@ -55,6 +51,8 @@ public class SortSelectListView extends ListView {
 
     public void createScroller() {
         mScroller = new SSIndexScroller(getContext(), this);
+        mScroller.setAdapter(getAdapter());
+        mScroller.onSizeChanged(getWidth(), getHeight(), 0, 0);
         mScroller.show();
     }
 
