@@ -152,16 +152,16 @@ namespace Android.Runtime
 		public bool Contains (object key) => JavaCalls.Call (Handle, M, "containsKey", "(Ljava/lang/Object;)Z", key) != IntPtr.Zero;
 		public void Remove (object key) => JNIEnv.DeleteLocalRef (JavaCalls.Call (Handle, M, "remove", "(Ljava/lang/Object;)Ljava/lang/Object;", key));
 
-		object? [] Array (string name)
+		object? [] Array (string name, string signature)
 		{
-			var collection = JavaCalls.Call (Handle, M, name, "()Ljava/util/Collection;");
+			var collection = JavaCalls.Call (Handle, M, name, signature);
 			var array = JavaCalls.Call (collection, "java/util/Collection", "toArray", "()[Ljava/lang/Object;");
 			JNIEnv.DeleteLocalRef (collection);
 			return (object? []) JNIEnv.GetArray (array, JniHandleOwnership.TransferLocalRef, typeof (object))!;
 		}
 
-		public ICollection Keys => Array ("keySet");
-		public ICollection Values => Array ("values");
+		public ICollection Keys => Array ("keySet", "()Ljava/util/Set;");
+		public ICollection Values => Array ("values", "()Ljava/util/Collection;");
 
 		public void CopyTo (System.Array array, int index)
 		{
