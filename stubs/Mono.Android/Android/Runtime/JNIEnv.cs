@@ -189,14 +189,6 @@ namespace Android.Runtime
 			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn [51]) (Handle, o, m, a)
 			: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn [81]) (Handle, o, klass, m, a));
 
-		internal static long CallLong (IntPtr o, IntPtr klass, IntPtr m, JniArgumentValue* a) => Check (klass == IntPtr.Zero
-			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, long>) Fn [54]) (Handle, o, m, a)
-			: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, long>) Fn [84]) (Handle, o, klass, m, a));
-
-		internal static float CallFloat (IntPtr o, IntPtr klass, IntPtr m, JniArgumentValue* a) => Check (klass == IntPtr.Zero
-			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, float>) Fn [57]) (Handle, o, m, a)
-			: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, float>) Fn [87]) (Handle, o, klass, m, a));
-
 		internal static void CallVoid (IntPtr o, IntPtr klass, IntPtr m, JniArgumentValue* a)
 		{
 			if (klass == IntPtr.Zero)
@@ -212,8 +204,6 @@ namespace Android.Runtime
 			Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, byte>) Fn [119]) (Handle, klass, m, a)) != 0;
 		internal static int CallStaticInt (IntPtr klass, IntPtr m, JniArgumentValue* a) =>
 			Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn [131]) (Handle, klass, m, a));
-		internal static float CallStaticFloat (IntPtr klass, IntPtr m, JniArgumentValue* a) =>
-			Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, float>) Fn [137]) (Handle, klass, m, a));
 		internal static void CallStaticVoid (IntPtr klass, IntPtr m, JniArgumentValue* a)
 		{
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, void>) Fn [143]) (Handle, klass, m, a);
@@ -232,12 +222,6 @@ namespace Android.Runtime
 		internal static bool GetBooleanField (IntPtr o, IntPtr klass, IntPtr f) => Check (o != IntPtr.Zero
 			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn [96]) (Handle, o, f)
 			: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn [146]) (Handle, klass, f)) != 0;
-		internal static int GetIntField (IntPtr o, IntPtr klass, IntPtr f) => Check (o != IntPtr.Zero
-			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn [100]) (Handle, o, f)
-			: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn [150]) (Handle, klass, f));
-		internal static float GetFloatField (IntPtr o, IntPtr klass, IntPtr f) => Check (o != IntPtr.Zero
-			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float>) Fn [102]) (Handle, o, f)
-			: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float>) Fn [152]) (Handle, klass, f));
 
 		internal static void SetObjectField (IntPtr o, IntPtr klass, IntPtr f, IntPtr v)
 		{
@@ -254,24 +238,6 @@ namespace Android.Runtime
 				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte, void>) Fn [105]) (Handle, o, f, v ? (byte) 1 : (byte) 0);
 			else
 				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte, void>) Fn [155]) (Handle, klass, f, v ? (byte) 1 : (byte) 0);
-			Check ();
-		}
-
-		internal static void SetIntField (IntPtr o, IntPtr klass, IntPtr f, int v)
-		{
-			if (o != IntPtr.Zero)
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) Fn [109]) (Handle, o, f, v);
-			else
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) Fn [159]) (Handle, klass, f, v);
-			Check ();
-		}
-
-		internal static void SetFloatField (IntPtr o, IntPtr klass, IntPtr f, float v)
-		{
-			if (o != IntPtr.Zero)
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float, void>) Fn [111]) (Handle, o, f, v);
-			else
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float, void>) Fn [161]) (Handle, klass, f, v);
 			Check ();
 		}
 

@@ -20,8 +20,6 @@ namespace Android.Runtime
 			IJavaObject o => JNIEnv.NewLocalRef (o.Handle),
 			bool b => Box ("java/lang/Boolean", "(Z)Ljava/lang/Boolean;", new JniArgumentValue (b)),
 			int i => Box ("java/lang/Integer", "(I)Ljava/lang/Integer;", new JniArgumentValue (i)),
-			long l => Box ("java/lang/Long", "(J)Ljava/lang/Long;", new JniArgumentValue (l)),
-			float f => Box ("java/lang/Float", "(F)Ljava/lang/Float;", new JniArgumentValue (f)),
 			_ => JNIEnv.NewString (value.ToString ()),
 		};
 
@@ -47,10 +45,6 @@ namespace Android.Runtime
 				result = Unbox (handle, "java/lang/Integer", "intValue", "()I", (h, m) => JNIEnv.CallInt (h, IntPtr.Zero, m, null));
 			else if (type == typeof (bool) || (type == typeof (object) && Is (handle, "java/lang/Boolean")))
 				result = Unbox (handle, "java/lang/Boolean", "booleanValue", "()Z", (h, m) => JNIEnv.CallBoolean (h, IntPtr.Zero, m, null));
-			else if (type == typeof (long))
-				result = Unbox (handle, "java/lang/Long", "longValue", "()J", (h, m) => JNIEnv.CallLong (h, IntPtr.Zero, m, null));
-			else if (type == typeof (float))
-				result = Unbox (handle, "java/lang/Float", "floatValue", "()F", (h, m) => JNIEnv.CallFloat (h, IntPtr.Zero, m, null));
 			else
 				return ManagedPeers.GetObject (handle, transfer, typeof (Java.Lang.Object));
 			JNIEnv.Release (handle, transfer);

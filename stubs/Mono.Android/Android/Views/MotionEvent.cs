@@ -30,14 +30,6 @@ namespace Android.Views {
 		{
 		}
 
-		public unsafe global::Android.Views.MotionEventActions Action {
-			[Register ("getAction", "()I", "")]
-			get {
-				const string __id = "getAction.()I";
-				return (global::Android.Views.MotionEventActions) _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
-		}
-
 		[Register ("obtain", "(JJIFFI)Landroid/view/MotionEvent;", "")]
 		public static unsafe global::Android.Views.MotionEvent Obtain (long downTime, long eventTime, global::Android.Views.MotionEventActions action, float x, float y, global::Android.Views.MetaState metaState)
 		{

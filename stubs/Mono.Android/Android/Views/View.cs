@@ -30,58 +30,11 @@ namespace Android.Views {
 		{
 		}
 
-		public unsafe global::Android.Content.Context Context {
-			[Register ("getContext", "()Landroid/content/Context;", "")]
-			get {
-				const string __id = "getContext.()Landroid/content/Context;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			}
-		}
-
-		public virtual unsafe int Id {
-			[Register ("getId", "()I", "")]
-			get {
-				const string __id = "getId.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
-			[Register ("setId", "(I)V", "")]
-			set {
-				const string __id = "setId.(I)V";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (value);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			}
-		}
-
 		public virtual unsafe global::Android.Views.ViewStates Visibility {
 			[Register ("getVisibility", "()I", "")]
 			get {
 				const string __id = "getVisibility.()I";
 				return (global::Android.Views.ViewStates) _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
-			[Register ("setVisibility", "(I)V", "")]
-			set {
-				const string __id = "setVisibility.(I)V";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((int) value);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			}
-		}
-
-		public unsafe int Width {
-			[Register ("getWidth", "()I", "")]
-			get {
-				const string __id = "getWidth.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
-		}
-
-		public unsafe int Height {
-			[Register ("getHeight", "()I", "")]
-			get {
-				const string __id = "getHeight.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -121,12 +74,6 @@ namespace Android.Views {
 			} finally {
 				global::System.GC.KeepAlive (e);
 			}
-		}
-
-		[Register ("findViewById", "(I)Landroid/view/View;", "")]
-		public unsafe global::Android.Views.View? FindViewById (int id)
-		{
-			return FindViewById<global::Android.Views.View> (id);
 		}
 
 		public unsafe T? FindViewById<T> (int id)

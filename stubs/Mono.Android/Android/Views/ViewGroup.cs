@@ -30,22 +30,5 @@ namespace Android.Views {
 		{
 		}
 
-		public virtual unsafe int ChildCount {
-			[Register ("getChildCount", "()I", "")]
-			get {
-				const string __id = "getChildCount.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
-		}
-
-		[Register ("getChildAt", "(I)Landroid/view/View;", "")]
-		public virtual unsafe global::Android.Views.View? GetChildAt (int index)
-		{
-			const string __id = "getChildAt.(I)Landroid/view/View;";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (index);
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		}
 	}
 }

@@ -36,13 +36,6 @@ namespace Android.Widget {
 				const string __id = "isFastScrollEnabled.()Z";
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
-			[Register ("setFastScrollEnabled", "(Z)V", "")]
-			set {
-				const string __id = "setFastScrollEnabled.(Z)V";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (value);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			}
 		}
 	}
 }

@@ -46,15 +46,6 @@ namespace Android.Widget {
 			}
 		}
 
-		[Register ("setSelection", "(I)V", "")]
-		public virtual unsafe void SetSelection (int position)
-		{
-			const string __id = "setSelection.(I)V";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (position);
-			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-		}
-
 		[Register ("performItemClick", "(Landroid/view/View;IJ)Z", "")]
 		public virtual unsafe bool PerformItemClick (global::Android.Views.View? view, int position, long id)
 		{

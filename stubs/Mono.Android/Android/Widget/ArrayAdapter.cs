@@ -30,15 +30,6 @@ namespace Android.Widget {
 		{
 		}
 
-		public virtual unsafe global::Android.Content.Context Context {
-			[Register ("getContext", "()Landroid/content/Context;", "")]
-			get {
-				const string __id = "getContext.()Landroid/content/Context;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			}
-		}
-
 		public virtual unsafe int Count {
 			[Register ("getCount", "()I", "")]
 			get {

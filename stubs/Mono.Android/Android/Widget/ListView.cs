@@ -30,23 +30,6 @@ namespace Android.Widget {
 		{
 		}
 
-		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe ListView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "(Landroid/content/Context;)V";
-			if (Handle != IntPtr.Zero)
-				return;
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (context);
-			}
-		}
-
 		public virtual unsafe global::Android.Widget.IListAdapter? Adapter {
 			[Register ("getAdapter", "()Landroid/widget/ListAdapter;", "")]
 			get {

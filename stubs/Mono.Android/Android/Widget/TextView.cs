@@ -37,18 +37,6 @@ namespace Android.Widget {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setText", "(Ljava/lang/CharSequence;)V", "")]
-			set {
-				const string __id = "setText.(Ljava/lang/CharSequence;)V";
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
 		}
 	}
 }

@@ -110,18 +110,6 @@ namespace Java.Interop
 			return JNIEnv.CallInt (t.self, t.klass, t.id, parameters);
 		}
 
-		public long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			var t = Target (id, self);
-			return JNIEnv.CallLong (t.self, t.klass, t.id, parameters);
-		}
-
-		public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			var t = Target (id, self);
-			return JNIEnv.CallFloat (t.self, t.klass, t.id, parameters);
-		}
-
 		public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			var t = Target (id, self);
@@ -137,8 +125,6 @@ namespace Java.Interop
 
 		public void InvokeVoidMethod (string id, JniArgumentValue* parameters) => JNIEnv.CallStaticVoid (members.Class, members.Id ('s', id), parameters);
 		public bool InvokeBooleanMethod (string id, JniArgumentValue* parameters) => JNIEnv.CallStaticBoolean (members.Class, members.Id ('s', id), parameters);
-		public int InvokeInt32Method (string id, JniArgumentValue* parameters) => JNIEnv.CallStaticInt (members.Class, members.Id ('s', id), parameters);
-		public float InvokeSingleMethod (string id, JniArgumentValue* parameters) => JNIEnv.CallStaticFloat (members.Class, members.Id ('s', id), parameters);
 		public JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* parameters) =>
 			new JniObjectReference (JNIEnv.CallStaticObject (members.Class, members.Id ('s', id), parameters));
 	}
@@ -152,12 +138,8 @@ namespace Java.Interop
 		IntPtr F (string id) => members.Id ('f', id);
 
 		public bool GetBooleanValue (string id, IJavaPeerable self) => JNIEnv.GetBooleanField (self.PeerReference.Handle, members.Class, F (id));
-		public int GetInt32Value (string id, IJavaPeerable self) => JNIEnv.GetIntField (self.PeerReference.Handle, members.Class, F (id));
-		public float GetSingleValue (string id, IJavaPeerable self) => JNIEnv.GetFloatField (self.PeerReference.Handle, members.Class, F (id));
 		public JniObjectReference GetObjectValue (string id, IJavaPeerable self) => new JniObjectReference (JNIEnv.GetObjectField (self.PeerReference.Handle, members.Class, F (id)));
 		public void SetValue (string id, IJavaPeerable self, bool value) => JNIEnv.SetBooleanField (self.PeerReference.Handle, members.Class, F (id), value);
-		public void SetValue (string id, IJavaPeerable self, int value) => JNIEnv.SetIntField (self.PeerReference.Handle, members.Class, F (id), value);
-		public void SetValue (string id, IJavaPeerable self, float value) => JNIEnv.SetFloatField (self.PeerReference.Handle, members.Class, F (id), value);
 		public void SetValue (string id, IJavaPeerable self, JniObjectReference value) => JNIEnv.SetObjectField (self.PeerReference.Handle, members.Class, F (id), value.Handle);
 	}
 
@@ -170,12 +152,8 @@ namespace Java.Interop
 		IntPtr F (string id) => members.Id ('g', id);
 
 		public bool GetBooleanValue (string id) => JNIEnv.GetBooleanField (IntPtr.Zero, members.Class, F (id));
-		public int GetInt32Value (string id) => JNIEnv.GetIntField (IntPtr.Zero, members.Class, F (id));
-		public float GetSingleValue (string id) => JNIEnv.GetFloatField (IntPtr.Zero, members.Class, F (id));
 		public JniObjectReference GetObjectValue (string id) => new JniObjectReference (JNIEnv.GetObjectField (IntPtr.Zero, members.Class, F (id)));
 		public void SetValue (string id, bool value) => JNIEnv.SetBooleanField (IntPtr.Zero, members.Class, F (id), value);
-		public void SetValue (string id, int value) => JNIEnv.SetIntField (IntPtr.Zero, members.Class, F (id), value);
-		public void SetValue (string id, float value) => JNIEnv.SetFloatField (IntPtr.Zero, members.Class, F (id), value);
 		public void SetValue (string id, JniObjectReference value) => JNIEnv.SetObjectField (IntPtr.Zero, members.Class, F (id), value.Handle);
 	}
 }

@@ -48,13 +48,5 @@ namespace Java.Util {
 			}
 		}
 
-		public unsafe string Language {
-			[Register ("getLanguage", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getLanguage.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			}
-		}
 	}
 }

@@ -17,7 +17,6 @@ public class Canvas {
         texts.add(new Object[] { text, tx + x, ty + y });
     }
 
-    public void drawRect(RectF rect, Paint paint) { }
     public void drawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
 
     public int save() {

@@ -19,11 +19,8 @@ public class MotionEvent {
         return new MotionEvent(downTime, eventTime, action, x, y);
     }
 
-    public int getAction() { return action; }
     public int getActionMasked() { return action & 0xFF; }
     public float getX() { return x; }
     public float getY() { return y; }
-    public long getDownTime() { return downTime; }
     public long getEventTime() { return eventTime; }
-    public void recycle() { }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android's android.view.View: bounds, visibility, id, click and a simple height measure.
+// Stand-in for Android's android.view.View: bounds, visibility, id and a simple height measure.
 package android.view;
 
 import android.content.Context;
@@ -9,13 +9,10 @@ import android.util.AttributeSet;
 public class View {
     public static final int VISIBLE = 0, INVISIBLE = 4, GONE = 8;
 
-    public interface OnClickListener { void onClick(View v); }
-
     private final Context context;
     private int id = -1;
     private int visibility = VISIBLE;
     private int left, top, right, bottom;
-    private OnClickListener clickListener;
 
     public View(Context context) { this.context = context; }
     public View(Context context, AttributeSet attrs) { this.context = context; }
@@ -28,8 +25,6 @@ public class View {
     public void setVisibility(int visibility) { this.visibility = visibility; }
     public int getLeft() { return left; }
     public int getTop() { return top; }
-    public int getRight() { return right; }
-    public int getBottom() { return bottom; }
     public int getWidth() { return right - left; }
     public int getHeight() { return bottom - top; }
 
@@ -57,18 +52,8 @@ public class View {
     protected void dispatchDraw(Canvas canvas) { }
     public boolean dispatchTouchEvent(MotionEvent ev) { return onTouchEvent(ev); }
     public boolean onTouchEvent(MotionEvent ev) { return false; }
-    public void setOnClickListener(OnClickListener l) { clickListener = l; }
-
-    public boolean performClick() {
-        if (clickListener == null) return false;
-        clickListener.onClick(this);
-        return true;
-    }
-
     public View findViewById(int id) { return id == this.id ? this : null; }
     public void invalidate() { }
-    public void requestLayout() { }
-
     /** Stand-in measuring: natural height of this (non-GONE) view at the given width; 0 by default. */
     protected int onMeasureHeight(int width) { return 0; }
 

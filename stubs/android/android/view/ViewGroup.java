@@ -23,7 +23,6 @@ public class ViewGroup extends View {
         else children.add(index, child);
     }
 
-    public void removeAllViews() { children.clear(); }
     public int getChildCount() { return children.size(); }
 
     public View getChildAt(int index) {

@@ -28,16 +28,9 @@ public abstract class AdapterView<T extends Adapter> extends ViewGroup {
     public int getSelectedItemPosition() { return mSelectedPosition; }
     public int getFirstVisiblePosition() { return mFirstPosition; }
 
-    public Object getItemAtPosition(int position) {
-        T adapter = getAdapter();
-        return adapter == null || position < 0 ? null : adapter.getItem(position);
-    }
-
     public void setOnItemClickListener(OnItemClickListener listener) {
         itemClickListener = listener;
     }
-
-    public OnItemClickListener getOnItemClickListener() { return itemClickListener; }
 
     public boolean performItemClick(View view, int position, long id) {
         if (itemClickListener == null) return false;

@@ -21,7 +21,6 @@ public class ArrayAdapter<T> extends BaseAdapter {
     public Context getContext() { return context; }
     public int getCount() { return objects.size(); }
     public T getItem(int position) { return objects.get(position); }
-    public int getPosition(T item) { return objects.indexOf(item); }
     public void add(T object) { objects.add(object); }
 
     public View getView(int position, View convertView, ViewGroup parent) {

@@ -3,5 +3,4 @@ package android.widget;
 
 public abstract class BaseAdapter implements ListAdapter {
     public long getItemId(int position) { return position; }
-    public void notifyDataSetChanged() { }
 }

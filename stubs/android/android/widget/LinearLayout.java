@@ -18,8 +18,6 @@ public class LinearLayout extends ViewGroup {
     }
 
     public void setOrientation(int orientation) { this.orientation = orientation; }
-    public int getOrientation() { return orientation; }
-
     private int shown() {
         int n = 0;
         for (int i = 0; i < getChildCount(); i++) if (getChildAt(i).getVisibility() != GONE) n++;
