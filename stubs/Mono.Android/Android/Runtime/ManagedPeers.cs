@@ -253,6 +253,7 @@ namespace Android.Runtime
 			}
 			src.Append ("}\n");
 
+			_ = JNIEnv.Handle; // starts the JVM first, which sets PeerDirectory
 			var file = Path.Combine (JNIEnv.PeerDirectory, name + ".java");
 			File.WriteAllText (file, src.ToString ());
 			Compile (file);
