@@ -1,16 +1,14 @@
 package com.widget.dorvelix.sortselect;
 
-import android.widget.SectionIndexer;
+import com.widget.dorvelix.contact.RowSectionIndexer;
 import java.util.ArrayList;
 import java.util.Arrays;
 import java.util.List;
 
-public class SortSelectSectionIndexer implements SectionIndexer {
+public class SortSelectSectionIndexer extends RowSectionIndexer {
     public static String OTHER = "#";
     private String[] sections;
     private List<SortSelectItemInterface> items;
-    private int[] firstRow;
-    private int[] rowSection;
 
     public SortSelectSectionIndexer(List<SortSelectItemInterface> items, String[] keyList) {
         List<String> keys = new ArrayList<>();
@@ -47,35 +45,10 @@ public class SortSelectSectionIndexer implements SectionIndexer {
     }
 
     public void initPositions(List<SortSelectItemInterface> items) {
-        firstRow = new int[sections.length];
-        Arrays.fill(firstRow, -1);
-        rowSection = new int[items.size()];
-        for (int i = 0; i < rowSection.length; i++) {
-            int s = getSectionIndex(items.get(i));
-            rowSection[i] = s;
-            if (s >= 0 && s < firstRow.length && firstRow[s] < 0) {
-                firstRow[s] = i;
-            }
+        int[] rows = new int[items.size()];
+        for (int i = 0; i < rows.length; i++) {
+            rows[i] = getSectionIndex(items.get(i));
         }
-    }
-
-    @Override
-    public int getPositionForSection(int section) {
-        for (int s = Math.max(section, 0); s < firstRow.length; s++) {
-            if (firstRow[s] >= 0) {
-                return firstRow[s];
-            }
-        }
-        return Math.max(rowSection.length - 1, 0);
-    }
-
-    @Override
-    public int getSectionForPosition(int position) {
-        return rowSection[position];
-    }
-
-    public boolean isFirstItemInSection(int position) {
-        int s = rowSection[position];
-        return s >= 0 && s < firstRow.length && firstRow[s] == position;
+        indexRows(rows, sections.length);
     }
 }
