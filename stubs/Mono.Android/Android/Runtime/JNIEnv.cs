@@ -107,7 +107,7 @@ namespace Android.Runtime
 				return result;
 			var e = ((delegate* unmanaged<IntPtr, IntPtr>) Fn [15]) (Handle);
 			((delegate* unmanaged<IntPtr, void>) Fn [17]) (Handle);
-			string text = GetString (CallObject (e, IntPtr.Zero, GetMethodID (FindClass ("java/lang/Object"), "toString", "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef) ?? "";
+			string text = CallString (e, "java/lang/Object", "toString") ?? "";
 			DeleteLocalRef (e);
 			throw new Java.Lang.Throwable (text);
 		}
@@ -270,11 +270,15 @@ namespace Android.Runtime
 				DeleteGlobalRef (value);
 		}
 
+		/// <summary>Calls o.name(), a method of klass that takes no arguments and returns a String, virtually.</summary>
+		internal static string? CallString (IntPtr o, string klass, string name) =>
+			GetString (CallObject (o, IntPtr.Zero, GetMethodID (FindClass (klass), name, "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
+
 		public static string? GetClassNameFromInstance (IntPtr o)
 		{
 			var klass = GetObjectClass (o);
 			try {
-				return GetString (CallObject (klass, IntPtr.Zero, GetMethodID (FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
+				return CallString (klass, "java/lang/Class", "getName");
 			} finally {
 				DeleteLocalRef (klass);
 			}

@@ -85,9 +85,8 @@ namespace Android.Runtime
 		{
 			var map = JavaTypes ();
 			var klass = JNIEnv.GetObjectClass (handle);
-			var getName = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;");
 			while (klass != IntPtr.Zero) {
-				var name = JNIEnv.GetString (JNIEnv.CallObjectMethod (klass, getName), JniHandleOwnership.TransferLocalRef)!.Replace ('.', '/');
+				var name = JNIEnv.CallString (klass, "java/lang/Class", "getName")!.Replace ('.', '/');
 				var super = JNIEnv.GetSuperclass (klass);
 				JNIEnv.DeleteLocalRef (klass);
 				klass = super;

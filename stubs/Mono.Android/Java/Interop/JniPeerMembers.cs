@@ -66,18 +66,19 @@ namespace Java.Interop
 
 		internal JniInstanceMethods (JniPeerMembers members) => this.members = members;
 
+		// The Java class of a new object: this class for the binding type itself, the generated peer class for a managed subclass.
+		IntPtr ClassOf (Type type) => type == members.ManagedPeerType ? members.Class : ManagedPeers.ClassFor (type);
+
 		/// <summary>Allocates the Java object: of this class for the binding type itself, of its generated peer class for a managed subclass.</summary>
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
-			var klass = declaringType == members.ManagedPeerType ? members.Class : ManagedPeers.ClassFor (declaringType);
-			return new JniObjectReference (JNIEnv.AllocObject (klass));
+			return new JniObjectReference (JNIEnv.AllocObject (ClassOf (declaringType)));
 		}
 
 		/// <summary>Runs the Java constructor on the object that StartCreateInstance allocated and SetHandle bound.</summary>
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 		{
-			var type = self.GetType ();
-			var klass = type == members.ManagedPeerType ? members.Class : ManagedPeers.ClassFor (type);
+			var klass = ClassOf (self.GetType ());
 			JNIEnv.CallVoid (self.PeerReference.Handle, klass, JNIEnv.GetMethodID (klass, "<init>", constructorSignature), parameters);
 		}
 

@@ -71,10 +71,7 @@ namespace Java.Lang
 
 		public override string? ToString ()
 		{
-			if (handle == IntPtr.Zero)
-				return base.ToString ();
-			var m = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Object"), "toString", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (handle, m), JniHandleOwnership.TransferLocalRef);
+			return handle == IntPtr.Zero ? base.ToString () : JNIEnv.CallString (handle, "java/lang/Object", "toString");
 		}
 	}
 }
