@@ -30,7 +30,6 @@ public class ViewGroup extends View {
     }
 
     @Override
-
     protected void dispatchDraw(Canvas canvas) {
         for (View child : children) {
             canvas.save();
@@ -41,7 +40,6 @@ public class ViewGroup extends View {
     }
 
     @Override
-
     public View findViewById(int id) {
         if (id == getId()) return this;
         for (View child : children) {

@@ -19,6 +19,5 @@ public abstract class AbsListView extends AdapterView<ListAdapter> {
     public boolean isFastScrollEnabled() { return fastScroll; }
 
     @Override
-
     public boolean onTouchEvent(MotionEvent ev) { return false; }
 }

@@ -25,7 +25,6 @@ public class LinearLayout extends ViewGroup {
     }
 
     @Override
-
     protected void onLayout(boolean changed, int l, int t, int r, int b) {
         int w = r - l, h = b - t, n = shown(), pos = 0;
         for (int i = 0; i < getChildCount(); i++) {
@@ -43,7 +42,6 @@ public class LinearLayout extends ViewGroup {
     }
 
     @Override
-
     protected int onMeasureHeight(int width) {
         int n = Math.max(1, shown()), sum = 0, max = 0;
         for (int i = 0; i < getChildCount(); i++) {

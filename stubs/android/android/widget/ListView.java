@@ -17,11 +17,9 @@ public class ListView extends AbsListView {
     }
 
     @Override
-
     public ListAdapter getAdapter() { return adapter; }
 
     @Override
-
     public void setAdapter(ListAdapter adapter) {
         this.adapter = adapter;
         mFirstPosition = 0;
@@ -29,7 +27,6 @@ public class ListView extends AbsListView {
     }
 
     @Override
-
     public void setSelection(int position) {
         if (adapter == null || adapter.getCount() == 0) return;
         int p = Math.max(0, Math.min(position, adapter.getCount() - 1));
@@ -38,7 +35,6 @@ public class ListView extends AbsListView {
     }
 
     @Override
-
     protected void dispatchDraw(Canvas canvas) {
         if (adapter == null) return;
         int y = 0;

@@ -22,7 +22,6 @@ public class TextView extends View {
     public CharSequence getText() { return text; }
 
     @Override
-
     protected void onDraw(Canvas canvas) {
         if (text.isEmpty()) return;
         Paint p = new Paint(Paint.ANTI_ALIAS_FLAG);
@@ -31,6 +30,5 @@ public class TextView extends View {
     }
 
     @Override
-
     protected int onMeasureHeight(int width) { return LINE_HEIGHT; }
 }
