@@ -12,17 +12,10 @@ public class Resources {
 
     /** Value of the static int field name in class defPackage.R$defType, or 0 when missing. */
     public int getIdentifier(String name, String defType, String defPackage) {
-        String cls = defPackage + ".R$" + defType;
-        ClassLoader[] loaders = { Thread.currentThread().getContextClassLoader(), Resources.class.getClassLoader() };
-        for (ClassLoader cl : loaders) {
-            if (cl == null) continue;
-            try {
-                return Class.forName(cls, true, cl).getField(name).getInt(null);
-            } catch (ClassNotFoundException | NoSuchFieldException | IllegalAccessException
-                    | IllegalArgumentException | NullPointerException e) {
-                // try the next loader
-            }
+        try {
+            return Class.forName(defPackage + ".R$" + defType).getField(name).getInt(null);
+        } catch (ReflectiveOperationException e) {
+            return 0;
         }
-        return 0;
     }
 }
