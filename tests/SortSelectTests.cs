@@ -86,9 +86,13 @@ public class SortSelectTests
 		Assert.Empty (utils.MSortSelectList!);
 		utils.SortSelectTitle = "Fruit";
 		utils.MSortSelectList!["a"] = "apple";
+		utils.MSortSelectList ["n"] = 3L;
+		utils.MSortSelectList ["x"] = 2.5;
 		var again = SortSelectionUtils.Instance!;
 		Assert.Equal ("Fruit", again.SortSelectTitle);
 		Assert.Equal ("apple", again.MSortSelectList! ["a"]);
+		Assert.Equal<object?> (3L, again.MSortSelectList ["n"]);
+		Assert.Equal<object?> (2.5, again.MSortSelectList ["x"]);
 		again.MSortSelectList!.Clear ();
 	}
 

@@ -215,6 +215,12 @@ namespace Android.Runtime
 
 		public static void CallVoidMethod (IntPtr o, IntPtr methodId, JniArgumentValue* args) => CallVoid (o, IntPtr.Zero, methodId, args);
 
+		/// <summary>Calls an instance method that takes no arguments and returns a long or a double, virtually.</summary>
+		internal static long CallLongMethod (IntPtr o, IntPtr methodId) =>
+			Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, long>) Fn [54]) (Handle, o, methodId, null));
+		internal static double CallDoubleMethod (IntPtr o, IntPtr methodId) =>
+			Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, double>) Fn [60]) (Handle, o, methodId, null));
+
 		// Fields: instance ones when o is an object, static ones when o is zero and klass is the class.
 		internal static IntPtr GetObjectField (IntPtr o, IntPtr klass, IntPtr f) => Check (o != IntPtr.Zero
 			? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn [95]) (Handle, o, f)

@@ -20,6 +20,9 @@ namespace Android.Runtime
 			IJavaObject o => JNIEnv.NewLocalRef (o.Handle),
 			bool b => Box ("java/lang/Boolean", "(Z)Ljava/lang/Boolean;", new JniArgumentValue (b)),
 			int i => Box ("java/lang/Integer", "(I)Ljava/lang/Integer;", new JniArgumentValue (i)),
+			long l => Box ("java/lang/Long", "(J)Ljava/lang/Long;", new JniArgumentValue (l)),
+			float f => Box ("java/lang/Float", "(F)Ljava/lang/Float;", new JniArgumentValue (f)),
+			double d => Box ("java/lang/Double", "(D)Ljava/lang/Double;", new JniArgumentValue (d)),
 			_ => JNIEnv.NewString (value.ToString ()),
 		};
 
@@ -45,6 +48,12 @@ namespace Android.Runtime
 				result = Unbox (handle, "java/lang/Integer", "intValue", "()I", (h, m) => JNIEnv.CallInt (h, IntPtr.Zero, m, null));
 			else if (type == typeof (bool) || (type == typeof (object) && Is (handle, "java/lang/Boolean")))
 				result = Unbox (handle, "java/lang/Boolean", "booleanValue", "()Z", (h, m) => JNIEnv.CallBoolean (h, IntPtr.Zero, m, null));
+			else if (type == typeof (long) || (type == typeof (object) && Is (handle, "java/lang/Long")))
+				result = Unbox (handle, "java/lang/Long", "longValue", "()J", JNIEnv.CallLongMethod);
+			else if (type == typeof (float) || (type == typeof (object) && Is (handle, "java/lang/Float")))
+				result = Unbox (handle, "java/lang/Float", "doubleValue", "()D", (h, m) => (float) JNIEnv.CallDoubleMethod (h, m));
+			else if (type == typeof (double) || (type == typeof (object) && Is (handle, "java/lang/Double")))
+				result = Unbox (handle, "java/lang/Double", "doubleValue", "()D", JNIEnv.CallDoubleMethod);
 			else
 				return ManagedPeers.GetObject (handle, transfer, typeof (Java.Lang.Object));
 			JNIEnv.Release (handle, transfer);

@@ -13,12 +13,14 @@ namespace Java.Interop
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
+		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () => z = value ? (byte) 1 : (byte) 0;
 		public JniArgumentValue (int value) : this () => i = value;
 		public JniArgumentValue (long value) : this () => j = value;
 		public JniArgumentValue (float value) : this () => f = value;
+		public JniArgumentValue (double value) : this () => d = value;
 		public JniArgumentValue (IntPtr value) : this () => l = value;
 		public JniArgumentValue (JniObjectReference value) : this () => l = value.Handle;
 	}
