@@ -61,7 +61,7 @@ namespace Com.Widget.Dorvelix.Contact
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null context is passed as a null JNI reference; otherwise the context's
 				// existing handle is passed and no new reference is created for it.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) ((global::System.Object) _context)) == null ? IntPtr.Zero : ((global::Java.Lang.Object) ((global::System.Object) _context)).Handle);
+				__args [0] = new JniArgumentValue ((_context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _context).Handle);
 				__args [1] = new JniArgumentValue (_resource);
 				__args [2] = new JniArgumentValue (native__items);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;ILjava/util/List;)V", GetType (), __args);

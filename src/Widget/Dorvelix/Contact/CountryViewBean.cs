@@ -111,7 +111,7 @@ namespace Com.Widget.Dorvelix.Contact
             // JNINativeWrapper wraps the callback so that a managed exception thrown inside it is
             // handled before control returns to Java.
             if (cb_isChinese == null)
-                cb_isChinese = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_Z(n_IsChinese));
+                cb_isChinese = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_Z(n_IsChinese));
             return cb_isChinese;
         }
 
@@ -129,7 +129,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetSetChinese_ZHandler()
         {
             if (cb_setChinese_Z == null)
-                cb_setChinese_Z = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPZ_V(n_SetChinese_Z));
+                cb_setChinese_Z = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPZ_V(n_SetChinese_Z));
             return cb_setChinese_Z;
         }
 
@@ -166,7 +166,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetCountryNameHandler()
         {
             if (cb_getCountryName == null)
-                cb_getCountryName = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetCountryName));
+                cb_getCountryName = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetCountryName));
             return cb_getCountryName;
         }
 
@@ -183,7 +183,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetSetCountryName_Ljava_lang_String_Handler()
         {
             if (cb_setCountryName_Ljava_lang_String_ == null)
-                cb_setCountryName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPL_V(n_SetCountryName_Ljava_lang_String_));
+                cb_setCountryName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetCountryName_Ljava_lang_String_));
             return cb_setCountryName_Ljava_lang_String_;
         }
 
@@ -228,7 +228,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetItemForIndexHandler()
         {
             if (cb_getItemForIndex == null)
-                cb_getItemForIndex = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetItemForIndex));
+                cb_getItemForIndex = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetItemForIndex));
             return cb_getItemForIndex;
         }
 
@@ -258,7 +258,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetKeyHandler()
         {
             if (cb_getKey == null)
-                cb_getKey = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetKey));
+                cb_getKey = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetKey));
             return cb_getKey;
         }
 
@@ -275,7 +275,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetSetKey_Ljava_lang_String_Handler()
         {
             if (cb_setKey_Ljava_lang_String_ == null)
-                cb_setKey_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPL_V(n_SetKey_Ljava_lang_String_));
+                cb_setKey_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetKey_Ljava_lang_String_));
             return cb_setKey_Ljava_lang_String_;
         }
 
@@ -315,7 +315,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetNumberHandler()
         {
             if (cb_getNumber == null)
-                cb_getNumber = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetNumber));
+                cb_getNumber = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetNumber));
             return cb_getNumber;
         }
 
@@ -332,7 +332,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetSetNumber_Ljava_lang_String_Handler()
         {
             if (cb_setNumber_Ljava_lang_String_ == null)
-                cb_setNumber_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPL_V(n_SetNumber_Ljava_lang_String_));
+                cb_setNumber_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetNumber_Ljava_lang_String_));
             return cb_setNumber_Ljava_lang_String_;
         }
 
@@ -374,7 +374,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetPinyinHandler()
         {
             if (cb_getPinyin == null)
-                cb_getPinyin = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetPinyin));
+                cb_getPinyin = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetPinyin));
             return cb_getPinyin;
         }
 
@@ -387,7 +387,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetSetPinyin_Ljava_lang_String_Handler()
         {
             if (cb_setPinyin_Ljava_lang_String_ == null)
-                cb_setPinyin_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPL_V(n_SetPinyin_Ljava_lang_String_));
+                cb_setPinyin_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetPinyin_Ljava_lang_String_));
             return cb_setPinyin_Ljava_lang_String_;
         }
 

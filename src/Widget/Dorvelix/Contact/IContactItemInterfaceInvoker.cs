@@ -85,7 +85,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetItemForIndexHandler()
         {
             if (cb_getItemForIndex == null)
-                cb_getItemForIndex = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetItemForIndex));
+                cb_getItemForIndex = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetItemForIndex));
             return cb_getItemForIndex;
         }
 
@@ -122,7 +122,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetKeyHandler()
         {
             if (cb_getKey == null)
-                cb_getKey = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetKey));
+                cb_getKey = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetKey));
             return cb_getKey;
         }
 
@@ -150,7 +150,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetGetNumberHandler()
         {
             if (cb_getNumber == null)
-                cb_getNumber = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PP_L(n_GetNumber));
+                cb_getNumber = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetNumber));
             return cb_getNumber;
         }
 

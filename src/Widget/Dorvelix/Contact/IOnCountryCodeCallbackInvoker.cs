@@ -83,7 +83,7 @@ namespace Com.Widget.Dorvelix.Contact
         static Delegate GetOnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_Handler()
         {
             if (cb_OnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_ == null)
-                cb_OnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPLL_V(n_OnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_));
+                cb_OnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_V(n_OnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_));
             return cb_OnSelectCountryCallback_Ljava_lang_String_Ljava_lang_String_;
         }
 

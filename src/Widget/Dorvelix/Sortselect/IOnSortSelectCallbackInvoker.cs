@@ -83,7 +83,7 @@ namespace Com.Widget.Dorvelix.Sortselect
         static Delegate GetOnSortSelectCallback_Ljava_lang_String_Handler()
         {
             if (cb_OnSortSelectCallback_Ljava_lang_String_ == null)
-                cb_OnSortSelectCallback_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Delegate) new _JniMarshal_PPL_V(n_OnSortSelectCallback_Ljava_lang_String_));
+                cb_OnSortSelectCallback_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnSortSelectCallback_Ljava_lang_String_));
             return cb_OnSortSelectCallback_Ljava_lang_String_;
         }
 

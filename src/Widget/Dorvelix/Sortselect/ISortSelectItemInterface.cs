@@ -46,7 +46,7 @@ namespace Com.Widget.Dorvelix.Sortselect {
 		{
 			// The class reference is promoted to a global one because local references end with
 			// the current native frame, while class_ref serves every later method lookup.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}

@@ -44,7 +44,7 @@ namespace Com.Widget.Dorvelix.Sortselect {
 			const string __id = "(Landroid/content/Context;ILjava/util/List;[Ljava/lang/String;)V";
 			// A handle is already set when the Java object was created first, so a second Java
 			// instance is not made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native__items = global::Android.Runtime.JavaList<global::Com.Widget.Dorvelix.Sortselect.ISortSelectItemInterface>.ToLocalJniHandle (_items);
@@ -58,7 +58,7 @@ namespace Com.Widget.Dorvelix.Sortselect {
 				// The Java instance is created in two steps. SetHandle between them binds this
 				// managed object before construction finishes, so callbacks made during it reach
 				// this peer.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

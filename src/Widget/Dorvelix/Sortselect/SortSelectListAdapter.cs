@@ -312,7 +312,7 @@ namespace Com.Widget.Dorvelix.Sortselect {
 			const string __id = "(Landroid/content/Context;ILjava/util/List;[Ljava/lang/String;)V";
 			// A handle is already set when a managed subclass or the runtime created the Java
 			// object first. Returning keeps a second instance from being made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The list and the key array are converted to temporary Java objects that live only
@@ -327,7 +327,7 @@ namespace Com.Widget.Dorvelix.Sortselect {
 				__args [3] = new JniArgumentValue (native__allKeysList);
 				// SetHandle between the two creation steps binds this peer before the Java
 				// constructor finishes, so virtual calls it makes reach managed overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

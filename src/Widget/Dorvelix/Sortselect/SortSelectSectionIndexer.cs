@@ -74,7 +74,7 @@ namespace Com.Widget.Dorvelix.Sortselect
 				__args [1] = new JniArgumentValue (native_keyList);
 				// For a managed subclass the Java object is allocated first and constructed in
 				// FinishCreateInstance. The handle has to be set between the two steps.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/List;[Ljava/lang/String;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/List;[Ljava/lang/String;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/util/List;[Ljava/lang/String;)V", this, __args);
 			} finally {
