@@ -157,7 +157,7 @@ namespace Com.Widget.Dorvelix.Contact
         }
 
 		[Register("getLang", "(Landroid/content/Context;)Ljava/lang/String;", "")]
-		public static unsafe System.String GetLang(global::Android.Content.Context context)
+		public static unsafe string GetLang(global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -176,7 +176,7 @@ namespace Com.Widget.Dorvelix.Contact
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.widget.dorvelix.contact']/class[@name='CountryUtils']/method[@name='isZh' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register("isZh", "(Landroid/content/Context;)Z", "")]
-		public static unsafe global::System.Boolean IsZh (global::Android.Content.Context context)
+		public static unsafe bool IsZh (global::Android.Content.Context context)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
